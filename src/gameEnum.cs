@@ -1,0 +1,3 @@
+public class gameEnum {
+public static string LevelsUnlocked = "LevelsUnlocked";
+}
