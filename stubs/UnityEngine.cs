@@ -14,13 +14,11 @@ public class MonoBehaviour {
 
 public class GameObject {
 	static readonly Dictionary<string, GameObject> scene = new Dictionary<string, GameObject>();
-	public readonly string name;
 	public readonly Transform transform = new Transform();
 	public readonly GUITexture guiTexture = new GUITexture();
 
 	// A new object joins the scene, in the place of any earlier one of its name.
 	public GameObject(string name) {
-		this.name = name;
 		scene[name] = this;
 	}
 
