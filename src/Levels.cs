@@ -91,6 +91,7 @@ private GameObject Footerdown;
 		
 		iTween.MoveTo(Levelhome, iTween.Hash("y", 0.07, "time",1f,"delay",1.75,"easetype", "easeOutExpo"));	
 		iTween.MoveTo(Levelmoregames, iTween.Hash("y", 0.07, "time",1f,"delay",1.75,"easetype", "easeOutExpo"));	
+		iTween.MoveTo(Levelplay, iTween.Hash("y", 0.07, "time",1f,"delay",1.75,"easetype", "easeOutExpo"));
 		iTween.MoveTo(Levelbox, iTween.Hash("y", 0.3, "time",1f,"delay",1.85,"easetype", "easeOutExpo"));
 		iTween.MoveTo(Levelnext, iTween.Hash("y", 0.49, "time",.01f,"delay",1.95,"easetype", "easeOutExpo"));
 		iTween.MoveTo(Levelprevious, iTween.Hash("y", 0.49, "time", 0.01f,"delay",1.95,"easetype", "easeOutExpo"));
@@ -107,7 +108,7 @@ private GameObject Footerdown;
 		iTween.FadeTo(Level10, iTween.Hash("alpha",1, "time",.5,"delay",1.25,"easetype", "easeOutExpo"));
 		iTween.MoveTo(Footerup, iTween.Hash("y", 0.88, "time",.5,"delay",1.25,"easetype", "easeOutExpo"));
 		iTween.MoveTo(Footerdown, iTween.Hash("y", 0.01, "time",.5,"delay",1.25,"easetype", "easeOutExpo"));
-		iTween.FadeTo(Levelbox, iTween.Hash("alpha",0f, "time",.5,"dealy",1,"easetype", "easeOutExpo"));
+		iTween.FadeTo(Levelbox, iTween.Hash("alpha",0f, "time",.5,"delay",1,"easetype", "easeOutExpo"));
 		iTween.FadeTo(Levelprevious, iTween.Hash ("alpha", .2,"time",.3,"delay",.3,"easetype","easeOutExpo"));
 		
 		// A time of 0.001 with a delay of 2 snaps the tiles into their rows after the other tweens

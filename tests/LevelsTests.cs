@@ -35,4 +35,15 @@ public class LevelsTests {
 		Assert.Equal(0f, GameObject.Find("Level1").guiTexture.color.a);
 		Assert.Equal(0.4f, GameObject.Find("Menubg").guiTexture.color.a);
 	}
+
+	[Fact]
+	public void LevelsupAfterLevelsdownBringsThePlayButtonBack() {
+		Program.BuildScene();
+		Levels.mee.Levelsdown();
+		Program.RunFrames(3);
+		Levels.mee.Levelsup();
+		Program.RunFrames(3);
+		Assert.Equal(0.07f, GameObject.Find("Levelplay").transform.position.y);
+		Assert.Equal(1f, GameObject.Find("Levelplay").guiTexture.color.a);
+	}
 }
